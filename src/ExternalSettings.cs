@@ -11,7 +11,7 @@ namespace Flexiquote.Database {
         
         public ExternalSettings(ExternalSettingType settingType) {
             System.Xml.XmlDocument settings = new System.Xml.XmlDocument();
-            settings.Load(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(typeof(ExternalSettings).Assembly.Location), "ExternalSettings.xml"));
+            settings.Load(System.IO.Path.Combine(System.IO.Path.GetDirectoryName(new System.Uri(typeof(ExternalSettings).Assembly.CodeBase).LocalPath), "ExternalSettings.xml"));
             System.Xml.XmlElement setting = (System.Xml.XmlElement)(settings.SelectSingleNode("/ExternalSettings/Setting[@Type='" + settingType + "']"));
             this.serverName = setting.GetAttribute("ServerName");
         }
