@@ -88,25 +88,25 @@ public class PartsCheckTests : IClassFixture<StandInService> {
     }
     
     [Fact]
-    public void AsynchronousFormsBringTheResult() {
+    public async System.Threading.Tasks.Task AsynchronousFormsBringTheResult() {
         System.Threading.Tasks.TaskCompletionSource<GetConfigCompletedEventArgs> completed = new System.Threading.Tasks.TaskCompletionSource<GetConfigCompletedEventArgs>();
         this.service.GetConfigCompleted += (sender, e) => completed.SetResult(e);
         this.service.GetConfigAsync("BODYWORKS", "state");
-        Assert.True(completed.Task.Wait(30000));
-        Assert.Equal("BODYWORKS", completed.Task.Result.Result.ClientID);
-        Assert.Equal("state", completed.Task.Result.UserState);
+        GetConfigCompletedEventArgs config = await completed.Task;
+        Assert.Equal("BODYWORKS", config.Result.ClientID);
+        Assert.Equal("state", config.UserState);
         System.IAsyncResult pending = this.service.BeginGetList("BODYWORKS", null, null);
         Assert.Equal(new string[] {"B2001"}, this.service.EndGetList(pending));
     }
     
     [Fact]
-    public void UnknownClientIsRefused() {
+    public async System.Threading.Tasks.Task UnknownClientIsRefused() {
         Assert.Throws<System.Web.Services.Protocols.SoapException>(() => this.service.GetList("NOBODY"));
         System.Threading.Tasks.TaskCompletionSource<IsSendErrorReportCompletedEventArgs> completed = new System.Threading.Tasks.TaskCompletionSource<IsSendErrorReportCompletedEventArgs>();
         this.service.IsSendErrorReportCompleted += (sender, e) => completed.SetResult(e);
         this.service.IsSendErrorReportAsync("NOBODY");
-        Assert.True(completed.Task.Wait(30000));
-        Assert.IsType<System.Web.Services.Protocols.SoapException>(completed.Task.Result.Error);
-        Assert.Throws<System.Reflection.TargetInvocationException>(() => completed.Task.Result.Result);
+        IsSendErrorReportCompletedEventArgs refused = await completed.Task;
+        Assert.IsType<System.Web.Services.Protocols.SoapException>(refused.Error);
+        Assert.Throws<System.Reflection.TargetInvocationException>(() => refused.Result);
     }
 }
