@@ -30,9 +30,9 @@ public class PartsCheckService : System.Web.Services.WebService {
         System.Console.WriteLine(operation + " " + clientID + ": " + what);
     }
     
-    private static Order FindOrder(string operation, string ClientID, string QuoteNo) {
+    private static Order FindOrder(string operation, string ClientID, string QuoteNo, string done) {
         Order order = Find(operation, ClientID).Orders.FirstOrDefault(o => (o.QuoteNo == QuoteNo));
-        Log(operation, ClientID, QuoteNo + ((order == null) ? " has no order" : (" has an order of " + order.Lines.Length + " lines")));
+        Log(operation, ClientID, "order " + QuoteNo + ((order == null) ? " not found" : done));
         return order;
     }
     
@@ -93,7 +93,7 @@ public class PartsCheckService : System.Web.Services.WebService {
     [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="urn:partscheck", ResponseNamespace="urn:partscheck")]
     [return: System.Xml.Serialization.SoapElementAttribute("result")]
     public OrderData GetPurchaseOrders(string ClientID, string QuoteNo) {
-        Order order = FindOrder("GetPurchaseOrders", ClientID, QuoteNo);
+        Order order = FindOrder("GetPurchaseOrders", ClientID, QuoteNo, " sent");
         return (order == null) ? null : new OrderData { QuoteNo = order.QuoteNo, DataLines = order.Lines };
     }
     
@@ -101,7 +101,7 @@ public class PartsCheckService : System.Web.Services.WebService {
     [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="urn:partscheck", ResponseNamespace="urn:partscheck")]
     [return: System.Xml.Serialization.SoapElementAttribute("result")]
     public bool PurchaseOrderSynced(string ClientID, string QuoteNo) {
-        Order order = FindOrder("PurchaseOrderSynced", ClientID, QuoteNo);
+        Order order = FindOrder("PurchaseOrderSynced", ClientID, QuoteNo, " marked synced");
         if ((order == null)) {
             return false;
         }
@@ -169,7 +169,7 @@ public class PartsCheckService : System.Web.Services.WebService {
     [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="urn:partscheck", ResponseNamespace="urn:partscheck")]
     [return: System.Xml.Serialization.SoapElementAttribute("result")]
     public OrderData_V2 GetPurchaseOrders_V2(string ClientID, string QuoteNo) {
-        Order order = FindOrder("GetPurchaseOrders_V2", ClientID, QuoteNo);
+        Order order = FindOrder("GetPurchaseOrders_V2", ClientID, QuoteNo, " sent");
         return (order == null) ? null : new OrderData_V2 { QuoteNo = order.QuoteNo, DataLines = order.Lines };
     }
     
