@@ -21,7 +21,7 @@ public class StandInService : System.IDisposable {
     }
     
     public void Dispose() {
-        System.Diagnostics.Process.GetProcessById(this.process.Id).Kill();
+        this.process.Kill();
     }
 }
 
