@@ -117,6 +117,7 @@ public class partscheck : System.Web.Services.Protocols.SoapHttpClientProtocol {
         object[] results = this.Invoke("ClearList", new object[] {
                     ClientID,
                     QuoteNoList});
+        QuoteNoList = ((string[])(results[1]));
         return ((bool)(results[0]));
     }
     
@@ -158,6 +159,7 @@ public class partscheck : System.Web.Services.Protocols.SoapHttpClientProtocol {
                     ClientID,
                     HeaderData,
                     DataLines});
+        DataLines = ((DataLines[])(results[1]));
         return ((int)(results[0]));
     }
     
@@ -782,6 +784,13 @@ public class ClearListCompletedEventArgs : System.ComponentModel.AsyncCompletedE
             return ((bool)(this.results[0]));
         }
     }
+    
+    public string[] QuoteNoList {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((string[])(this.results[1]));
+        }
+    }
 }
 
 [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.42")]
@@ -801,6 +810,13 @@ public class SendDataCompletedEventArgs : System.ComponentModel.AsyncCompletedEv
         get {
             this.RaiseExceptionIfNecessary();
             return ((int)(this.results[0]));
+        }
+    }
+    
+    public DataLines[] DataLines {
+        get {
+            this.RaiseExceptionIfNecessary();
+            return ((DataLines[])(this.results[1]));
         }
     }
 }

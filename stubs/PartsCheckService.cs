@@ -45,22 +45,30 @@ public class PartsCheckService : System.Web.Services.WebService {
         return client.QuoteNoList.ToArray();
     }
     
+    // Hands back the quotes of the list that it cleared.
     [System.Web.Services.WebMethodAttribute()]
     [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="urn:partscheck", ResponseNamespace="urn:partscheck")]
     [return: System.Xml.Serialization.SoapElementAttribute("result")]
     public bool ClearList(string ClientID, ref string[] QuoteNoList) {
-        string[] cleared = QuoteNoList;
-        int removed = Find("ClearList", ClientID).QuoteNoList.RemoveAll(q => cleared.Contains(q));
-        Log("ClearList", ClientID, "cleared " + removed + " of " + cleared.Length + " quotes");
-        return (removed > 0);
+        List<string> list = Find("ClearList", ClientID).QuoteNoList;
+        string[] asked = QuoteNoList;
+        QuoteNoList = asked.Where(q => list.Remove(q)).ToArray();
+        Log("ClearList", ClientID, "cleared " + QuoteNoList.Length + " of " + asked.Length + " quotes");
+        return (QuoteNoList.Length > 0);
     }
     
+    // Numbers the lines that came without a number and hands them back.
     [System.Web.Services.WebMethodAttribute()]
     [System.Web.Services.Protocols.SoapRpcMethodAttribute("", RequestNamespace="urn:partscheck", ResponseNamespace="urn:partscheck")]
     [return: System.Xml.Serialization.SoapElementAttribute("ImportID")]
     public int SendData(string ClientID, HeaderLines HeaderData, ref DataLines[] DataLines) {
         Client client = Find("SendData", ClientID);
         int importID = ++lastImportID;
+        for (int i = 0; (i < DataLines.Length); i++) {
+            if (string.IsNullOrEmpty(DataLines[i].LineNo)) {
+                DataLines[i].LineNo = (i + 1).ToString();
+            }
+        }
         client.Imports[importID] = new Import { Header = HeaderData, Lines = DataLines };
         Log("SendData", ClientID, "quote " + HeaderData.QuoteNo + " with " + DataLines.Length + " lines is import " + importID);
         return importID;

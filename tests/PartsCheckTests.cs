@@ -33,8 +33,9 @@ public class PartsCheckTests : IClassFixture<StandInService> {
     [Fact]
     public void QuoteListLosesTheClearedQuotes() {
         Assert.Equal(new string[] {"Q1001", "Q1002", "Q1003"}, this.service.GetList("ACME"));
-        string[] cleared = new string[] {"Q1001", "Q1003"};
+        string[] cleared = new string[] {"Q1001", "Q1003", "Q9999"};
         Assert.True(this.service.ClearList("ACME", ref cleared));
+        Assert.Equal(new string[] {"Q1001", "Q1003"}, cleared);
         Assert.Equal(new string[] {"Q1002"}, this.service.GetList("ACME"));
     }
     
@@ -42,8 +43,9 @@ public class PartsCheckTests : IClassFixture<StandInService> {
     public void SentQuoteTakesImagesOnlyUnderItsImportID() {
         DataLines[] lines = new DataLines[] {
                 new DataLines { LineNo = "1", Description = "Door, rear left", Price = 310.25m },
-                new DataLines { LineNo = "2", Description = "Door handle", Price = 42m }};
+                new DataLines { Description = "Door handle", Price = 42m }};
         int importID = this.service.SendData("BODYWORKS", new HeaderLines { QuoteNo = "B2002" }, ref lines);
+        Assert.Equal(new string[] {"1", "2"}, System.Array.ConvertAll(lines, l => l.LineNo));
         Assert.True(importID > 0);
         Assert.True(this.service.UploadImage("BODYWORKS", importID, "aW1hZ2U="));
         Assert.False(this.service.UploadImage("BODYWORKS", importID + 1000, "aW1hZ2U="));
@@ -97,6 +99,10 @@ public class PartsCheckTests : IClassFixture<StandInService> {
         Assert.Equal("state", config.UserState);
         System.IAsyncResult pending = this.service.BeginGetList("BODYWORKS", null, null);
         Assert.Equal(new string[] {"B2001"}, this.service.EndGetList(pending));
+        System.Threading.Tasks.TaskCompletionSource<ClearListCompletedEventArgs> cleared = new System.Threading.Tasks.TaskCompletionSource<ClearListCompletedEventArgs>();
+        this.service.ClearListCompleted += (sender, e) => cleared.SetResult(e);
+        this.service.ClearListAsync("BODYWORKS", new string[] {"B2001", "B9999"});
+        Assert.Equal(new string[] {"B2001"}, (await cleared.Task).QuoteNoList);
     }
     
     [Fact]
