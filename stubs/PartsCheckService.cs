@@ -52,7 +52,8 @@ public class PartsCheckService : System.Web.Services.WebService {
     public bool ClearList(string ClientID, ref string[] QuoteNoList) {
         List<string> list = Find("ClearList", ClientID).QuoteNoList;
         string[] asked = QuoteNoList;
-        QuoteNoList = asked.Where(q => list.Remove(q)).ToArray();
+        QuoteNoList = asked.Where(q => list.Contains(q)).ToArray();
+        list.RemoveAll(q => asked.Contains(q));
         Log("ClearList", ClientID, "cleared " + QuoteNoList.Length + " of " + asked.Length + " quotes");
         return (QuoteNoList.Length > 0);
     }
